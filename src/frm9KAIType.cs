@@ -54,11 +54,11 @@ namespace ModuleOnSlot
                 // leaves 8 showing.
                 if (value == 16)
                 {
-                    for (int i = 8; i < 16; i++)
+                    for (int i = 8; i < 30; i++)
                     {
-                        cmbtype[i].Enabled = true;
-                        cmbtype[i].Visible = true;
-                        labels[i].Visible = true;
+                        cmbtype[i].Enabled = i < 16;
+                        cmbtype[i].Visible = i < 16;
+                        labels[i].Visible = i < 16;
                     }
 
                     this.Size = new System.Drawing.Size(382, 570);
@@ -68,11 +68,11 @@ namespace ModuleOnSlot
                 }
                 else if (value == 15)
                 {
-                    for (int i = 8; i < 15; i++)
+                    for (int i = 8; i < 30; i++)
                     {
-                        cmbtype[i].Enabled = true;
-                        cmbtype[i].Visible = true;
-                        labels[i].Visible = true;
+                        cmbtype[i].Enabled = i < 15;
+                        cmbtype[i].Visible = i < 15;
+                        labels[i].Visible = i < 15;
                     }
 
                     this.Size = new System.Drawing.Size(382, 546);

@@ -176,8 +176,9 @@ namespace ModuleOnSlot.Tests
             Assert.Equal(new Size(width, height), frm.Size);
             Assert.Equal(new Point(buttonX, 12), frm.Controls["btOk"].Location);
             Assert.Equal(new Point(buttonX, 45), frm.Controls["btCancel"].Location);
-            // From eight showing, the value decides which channels are enabled.
+            // From eight, then thirty showing, the value decides which channels are enabled.
             frm.ChannelNumber = 8;
+            frm.ChannelNumber = 30;
             frm.ChannelNumber = value;
             AssertChannels(frm, enabled, 30);
         }
