@@ -129,8 +129,7 @@ namespace ModuleOnSlot
             this.cmbType7.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType7.Enabled = false;
             this.cmbType7.FormattingEnabled = true;
-            object[] items = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType7.Items.AddRange(items);
+            this.cmbType7.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType7.Location = new System.Drawing.Point(0x37, 0xec);
             this.cmbType7.Name = "cmbType7";
             this.cmbType7.Size = new System.Drawing.Size(0xac, 0x18);
@@ -146,8 +145,7 @@ namespace ModuleOnSlot
             this.cmbType6.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType6.Enabled = false;
             this.cmbType6.FormattingEnabled = true;
-            object[] objArray2 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType6.Items.AddRange(objArray2);
+            this.cmbType6.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType6.Location = new System.Drawing.Point(0x37, 0xcc);
             this.cmbType6.Name = "cmbType6";
             this.cmbType6.Size = new System.Drawing.Size(0xac, 0x18);
@@ -163,8 +161,7 @@ namespace ModuleOnSlot
             this.cmbType5.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType5.Enabled = false;
             this.cmbType5.FormattingEnabled = true;
-            object[] objArray3 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType5.Items.AddRange(objArray3);
+            this.cmbType5.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType5.Location = new System.Drawing.Point(0x37, 0xac);
             this.cmbType5.Name = "cmbType5";
             this.cmbType5.Size = new System.Drawing.Size(0xac, 0x18);
@@ -180,8 +177,7 @@ namespace ModuleOnSlot
             this.cmbType4.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType4.Enabled = false;
             this.cmbType4.FormattingEnabled = true;
-            object[] objArray4 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType4.Items.AddRange(objArray4);
+            this.cmbType4.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType4.Location = new System.Drawing.Point(0x37, 140);
             this.cmbType4.Name = "cmbType4";
             this.cmbType4.Size = new System.Drawing.Size(0xac, 0x18);
@@ -203,8 +199,7 @@ namespace ModuleOnSlot
             this.btCancel.UseVisualStyleBackColor = true;
             this.cmbType3.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType3.FormattingEnabled = true;
-            object[] objArray5 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType3.Items.AddRange(objArray5);
+            this.cmbType3.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType3.Location = new System.Drawing.Point(0x37, 0x6c);
             this.cmbType3.Name = "cmbType3";
             this.cmbType3.Size = new System.Drawing.Size(0xac, 0x18);
@@ -217,8 +212,7 @@ namespace ModuleOnSlot
             this.label3.Text = "Ch3";
             this.cmbType2.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType2.FormattingEnabled = true;
-            object[] objArray6 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType2.Items.AddRange(objArray6);
+            this.cmbType2.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType2.Location = new System.Drawing.Point(0x37, 0x4c);
             this.cmbType2.Name = "cmbType2";
             this.cmbType2.Size = new System.Drawing.Size(0xac, 0x18);
@@ -231,8 +225,7 @@ namespace ModuleOnSlot
             this.label2.Text = "Ch2";
             this.cmbType1.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType1.FormattingEnabled = true;
-            object[] objArray7 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType1.Items.AddRange(objArray7);
+            this.cmbType1.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType1.Location = new System.Drawing.Point(0x37, 0x2c);
             this.cmbType1.Name = "cmbType1";
             this.cmbType1.Size = new System.Drawing.Size(0xac, 0x18);
@@ -252,8 +245,7 @@ namespace ModuleOnSlot
             this.btOk.UseVisualStyleBackColor = true;
             this.cmbType0.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType0.FormattingEnabled = true;
-            object[] objArray8 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType0.Items.AddRange(objArray8);
+            this.cmbType0.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType0.Location = new System.Drawing.Point(0x37, 12);
             this.cmbType0.Name = "cmbType0";
             this.cmbType0.Size = new System.Drawing.Size(0xac, 0x18);

@@ -127,8 +127,7 @@ namespace ModuleOnSlot
             this.btCancel.UseVisualStyleBackColor = true;
             this.cmbType3.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType3.FormattingEnabled = true;
-            object[] items = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType3.Items.AddRange(items);
+            this.cmbType3.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType3.Location = new System.Drawing.Point(0x31, 0x6c);
             this.cmbType3.Name = "cmbType3";
             this.cmbType3.Size = new System.Drawing.Size(0xac, 0x1a);
@@ -141,8 +140,7 @@ namespace ModuleOnSlot
             this.label3.Text = "Ch3";
             this.cmbType2.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType2.FormattingEnabled = true;
-            object[] objArray2 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType2.Items.AddRange(objArray2);
+            this.cmbType2.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType2.Location = new System.Drawing.Point(0x31, 0x4c);
             this.cmbType2.Name = "cmbType2";
             this.cmbType2.Size = new System.Drawing.Size(0xac, 0x1a);
@@ -155,8 +153,7 @@ namespace ModuleOnSlot
             this.label2.Text = "Ch2";
             this.cmbType1.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType1.FormattingEnabled = true;
-            object[] objArray3 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType1.Items.AddRange(objArray3);
+            this.cmbType1.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType1.Location = new System.Drawing.Point(0x31, 0x2c);
             this.cmbType1.Name = "cmbType1";
             this.cmbType1.Size = new System.Drawing.Size(0xac, 0x1a);
@@ -176,8 +173,7 @@ namespace ModuleOnSlot
             this.btOk.UseVisualStyleBackColor = true;
             this.cmbType0.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType0.FormattingEnabled = true;
-            object[] objArray4 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType0.Items.AddRange(objArray4);
+            this.cmbType0.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType0.Location = new System.Drawing.Point(0x31, 12);
             this.cmbType0.Name = "cmbType0";
             this.cmbType0.Size = new System.Drawing.Size(0xac, 0x1a);
@@ -191,8 +187,7 @@ namespace ModuleOnSlot
             this.cmbType7.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType7.Enabled = false;
             this.cmbType7.FormattingEnabled = true;
-            object[] objArray5 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType7.Items.AddRange(objArray5);
+            this.cmbType7.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType7.Location = new System.Drawing.Point(0x31, 0xec);
             this.cmbType7.Name = "cmbType7";
             this.cmbType7.Size = new System.Drawing.Size(0xac, 0x1a);
@@ -208,8 +203,7 @@ namespace ModuleOnSlot
             this.cmbType6.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType6.Enabled = false;
             this.cmbType6.FormattingEnabled = true;
-            object[] objArray6 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType6.Items.AddRange(objArray6);
+            this.cmbType6.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType6.Location = new System.Drawing.Point(0x31, 0xcc);
             this.cmbType6.Name = "cmbType6";
             this.cmbType6.Size = new System.Drawing.Size(0xac, 0x1a);
@@ -225,8 +219,7 @@ namespace ModuleOnSlot
             this.cmbType5.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType5.Enabled = false;
             this.cmbType5.FormattingEnabled = true;
-            object[] objArray7 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType5.Items.AddRange(objArray7);
+            this.cmbType5.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType5.Location = new System.Drawing.Point(0x31, 0xac);
             this.cmbType5.Name = "cmbType5";
             this.cmbType5.Size = new System.Drawing.Size(0xac, 0x1a);
@@ -242,8 +235,7 @@ namespace ModuleOnSlot
             this.cmbType4.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbType4.Enabled = false;
             this.cmbType4.FormattingEnabled = true;
-            object[] objArray8 = new object[] { "+/- 10V", "0mA~+20mA" };
-            this.cmbType4.Items.AddRange(objArray8);
+            this.cmbType4.Items.AddRange(new object[] { "+/- 10V", "0mA~+20mA" });
             this.cmbType4.Location = new System.Drawing.Point(0x31, 140);
             this.cmbType4.Name = "cmbType4";
             this.cmbType4.Size = new System.Drawing.Size(0xac, 0x1a);
