@@ -298,7 +298,7 @@ namespace ModuleOnSlot
                     this.cmbtype[ch].SelectedIndex = 2;
                     return;
 
-                case 50:
+                case 0x32:
                     this.cmbtype[ch].SelectedIndex = 3;
                     return;
 
@@ -319,34 +319,34 @@ namespace ModuleOnSlot
         public byte GetTypeCode(int ch)
         {
             // No selection (-1) or an index above 5 yields 0x33, the same code as entry 0.
-            byte num = 0x33;
+            byte ti = 0x33;
             switch (this.cmbtype[ch].SelectedIndex)
             {
                 case 0:
-                    num = 0x33;
+                    ti = 0x33;
                     break;
 
                 case 1:
-                    num = 0x30;
+                    ti = 0x30;
                     break;
 
                 case 2:
-                    num = 0x31;
+                    ti = 0x31;
                     break;
 
                 case 3:
-                    num = 50;
+                    ti = 0x32;
                     break;
 
                 case 4:
-                    num = 0x34;
+                    ti = 0x34;
                     break;
 
                 case 5:
-                    num = 0x35;
+                    ti = 0x35;
                     break;
             }
-            return num;
+            return ti;
         }
     }
 }
