@@ -73,8 +73,7 @@ namespace ModuleOnSlot
         /// </summary>
         public void SetTypeCode(int ch, byte type)
         {
-            byte ti = type;
-            switch (ti)
+            switch (type)
             {
                 case 6:
                     cmbtype[ch].SelectedIndex = 0;
