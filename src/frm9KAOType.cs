@@ -293,8 +293,8 @@ namespace ModuleOnSlot
         {
             // A code missing from the list gives -1, which clears the selection. With duplicate
             // codes the first match wins.
-            int num = this.bTypeCodes.FindIndex(x => x == type);
-            this.cmbtype[ch].SelectedIndex = num;
+            int xIdxSel = this.bTypeCodes.FindIndex(x => x == type);
+            this.cmbtype[ch].SelectedIndex = xIdxSel;
         }
 
         public byte GetTypeCode(int ch)
