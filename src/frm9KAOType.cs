@@ -63,7 +63,7 @@ namespace ModuleOnSlot
                         this.cmbtype[i].Visible = true;
                         this.labels[i].Visible = true;
                     }
-                    this.Size = new System.Drawing.Size(0x169, 0x137);
+                    this.Size = new System.Drawing.Size(361, 311);
                 }
                 else
                 {
@@ -73,7 +73,7 @@ namespace ModuleOnSlot
                         this.cmbtype[j].Visible = false;
                         this.labels[j].Visible = false;
                     }
-                    this.Size = new System.Drawing.Size(0x169, 0xc0);
+                    this.Size = new System.Drawing.Size(361, 192);
                 }
             }
         }

@@ -44,7 +44,7 @@ namespace ModuleOnSlot
             set
             {
                 // Only exactly 8 shows channels 4 to 7; any other value hides and disables them. A
-                // height of 0x137 (311) fits eight rows and 0xc0 (192) fits four.
+                // height of 311 fits eight rows and 192 fits four.
                 if (value == 8)
                 {
                     for (int i = 4; i < 8; i++)
@@ -53,7 +53,7 @@ namespace ModuleOnSlot
                         this.cmbtype[i].Visible = true;
                         this.labels[i].Visible = true;
                     }
-                    this.Size = new System.Drawing.Size(0x169, 0x137);
+                    this.Size = new System.Drawing.Size(361, 311);
                 }
                 else
                 {
@@ -63,7 +63,7 @@ namespace ModuleOnSlot
                         this.cmbtype[j].Visible = false;
                         this.labels[j].Visible = false;
                     }
-                    this.Size = new System.Drawing.Size(0x169, 0xc0);
+                    this.Size = new System.Drawing.Size(361, 192);
                 }
             }
         }
